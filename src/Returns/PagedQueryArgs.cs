@@ -1,5 +1,4 @@
 using System;
-using Model.Entity;
 
 namespace Arguments.Returns
 {
