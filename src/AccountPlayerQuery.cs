@@ -37,7 +37,7 @@ namespace Arguments
         /// <summary>
         /// 默认初始化
         /// </summary>
-        private AccountPlayerQuery()
+        public AccountPlayerQuery()
         {
             m_GameServerList = new List<string>();
             m_WebSiteMark = new List<string>();

@@ -50,8 +50,7 @@ namespace Arguments
         }
 
         /// <summary>
-        /// Checked paging constructor. The finish time arguments are taken but both finish fields
-        /// are set to MinValue.
+        /// Checked paging constructor; it also sets the finish time range.
         /// </summary>
         public GoldSaleOrderQuery(int pageindex, int pagesize, string ordercode, string charname, string paymentid,
                                   string email, int[] status, DateTime starttime, DateTime endtime, string[] websites,
@@ -80,8 +79,8 @@ namespace Arguments
             IsVip = string.Empty;
             findStarttime = DateTime.MinValue;
             findEndtime = DateTime.MinValue;
-            this.finishorderto = DateTime.MinValue;
-            this.finishorderfrom = DateTime.MinValue;
+            this.finishorderto = finishorderto;
+            this.finishorderfrom = finishorderfrom;
             this.isOver = isOver;
             IsProblem = isProblem;
         }
