@@ -9,23 +9,22 @@ namespace Arguments
     public class IPAddressQuery
     {
         /// <summary>
-        /// Range bounds are floats; a float has a 24-bit mantissa, so a 32-bit address value above
-        /// 16777216 can lose its low bits, e.g. 16777217 becomes 16777216.
+        /// Range bounds are doubles, which hold every 32-bit address value exactly.
         /// </summary>
-        private float ipnStart;
+        private double ipnStart;
         /// <summary>
         /// IP地址值的开始点
         /// </summary>
-        public float IPNStart
+        public double IPNStart
         {
             set { ipnStart = value; }
             get { return ipnStart; }
         }
-        private float ipnEnd;
+        private double ipnEnd;
         /// <summary>
         /// IP地址值的结束点
         /// </summary>
-        public float IPNEnd
+        public double IPNEnd
         {
             set { ipnEnd = value; }
             get { return ipnEnd; }
@@ -37,7 +36,7 @@ namespace Arguments
         /// </summary>
         /// <param name="ipnStart"></param>
         /// <param name="ipnEnd"></param>
-        public IPAddressQuery(float ipnStart, float ipnEnd)
+        public IPAddressQuery(double ipnStart, double ipnEnd)
         {
             this.ipnStart = ipnStart;
             this.ipnEnd = ipnEnd;

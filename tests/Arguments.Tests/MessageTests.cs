@@ -125,6 +125,9 @@ public class MessageTests
         Assert.Equal((user, 8, "seller", "WOW"), (servers.UserGuid, servers.UserType, servers.UserName, servers.GameCode));
         Assert.Single(servers.ServerList);
 
+        var range = Roundtrip(new IPAddressQuery(3232235777, 3232235778)); // 192.168.1.1 to 192.168.1.2
+        Assert.Equal((3232235777d, 3232235778d), (range.IPNStart, range.IPNEnd));
+
         var players = new AccountPlayerQuery();
         Assert.Empty(players.WebSiteMark);
         Assert.Empty(players.PlayerStatus);
