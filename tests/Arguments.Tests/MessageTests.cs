@@ -1,5 +1,4 @@
 using System.Reflection;
-using Arguments;
 using Arguments.CRM;
 using Arguments.Named;
 using Arguments.Returns;

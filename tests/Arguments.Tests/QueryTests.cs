@@ -1,4 +1,3 @@
-using Arguments;
 using Arguments.CRM;
 using Xunit;
 
