@@ -536,10 +536,9 @@ namespace Arguments
             createintimestart = DateTime.MinValue;
             createouttimeend = DateTime.MinValue;
             createouttimestart = DateTime.MinValue;
-            // new decimal(0) equals decimal 0; with both bounds at zero the price range reads as
-            // unset.
-            endprice = new decimal(0);
-            startprice = new decimal(0);
+            // With both bounds at zero the price range reads as unset.
+            endprice = 0m;
+            startprice = 0m;
             status = null;
             accountSaleType = null;
             websitemark = null;
