@@ -61,8 +61,7 @@ namespace Arguments
 				if( _RecordCount == 0 || _PageSize == 0 )
 					return 0;
 				// Rounds up; 25 records at size 10 give 3 pages.
-				int p = _RecordCount % _PageSize == 0 ? _RecordCount / _PageSize : _RecordCount / _PageSize + 1;
-				return p;
+				return _RecordCount % _PageSize == 0 ? _RecordCount / _PageSize : _RecordCount / _PageSize + 1;
 					
 			}
 		}
